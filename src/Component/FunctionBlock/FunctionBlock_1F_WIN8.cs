@@ -43,7 +43,7 @@ namespace TorbeVel.Component.FunctionBlock
             MainForm.lang.LoadLang(lblTitle_1F, "FunctionBlock_1F_Title");
             // Controls use AutoScaleMode.None, so the title font is scaled here by hand. Scaling
             // it a second time would compound the factor.
-            lblTitle_1F.Font = new Font(lblTitle_1F.Font.FontFamily, lblTitle_1F.Font.Size * Library.RalneRia.DPIOffset, lblTitle_1F.Font.Style);
+            lblTitle_1F.Font = new Font(lblTitle_1F.Font.FontFamily, lblTitle_1F.Font.Size * Library.BrivelorRegistry.DPIOffset, lblTitle_1F.Font.Style);
 
             // This must run after SupportEdgeSwipe is read, because the flag decides whether the
             // edge items are filled or hidden.
@@ -65,7 +65,7 @@ namespace TorbeVel.Component.FunctionBlock
         /// </summary>
         public void SetUiState()
         {
-            Library.RalneRia._OneFinger oneFinger = Library.RalneRia.RegUserSetting.OneFinger;
+            Library.BrivelorRegistry._OneFinger oneFinger = Library.BrivelorRegistry.RegUserSetting.OneFinger;
             functionItem_Tapping_1F.Checked = Convert.ToBoolean(oneFinger.Tap_En);
             functionItem_DnD.Checked = Convert.ToBoolean(oneFinger.DnD_En);
             functionItem_DnD.InitComboBox();

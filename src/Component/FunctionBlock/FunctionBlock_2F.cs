@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using TorbeVel.Component.FunctionBlock.Item;
-using BrivelorCommonUI;
 using TorbeVel.Library;
 
 namespace TorbeVel.Component.FunctionBlock

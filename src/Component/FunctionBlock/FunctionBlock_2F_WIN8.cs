@@ -30,7 +30,7 @@ namespace TorbeVel.Component.FunctionBlock
             InitializeComponent();
 
             MainForm.lang.LoadLang(lblTitle_2F, "FunctionBlock_2F_Title");
-            lblTitle_2F.Font = new Font(lblTitle_2F.Font.FontFamily, lblTitle_2F.Font.Size * Library.RalneRia.DPIOffset, lblTitle_2F.Font.Style);
+            lblTitle_2F.Font = new Font(lblTitle_2F.Font.FontFamily, lblTitle_2F.Font.Size * Library.BrivelorRegistry.DPIOffset, lblTitle_2F.Font.Style);
 
             SetUiState();
         }
@@ -41,7 +41,7 @@ namespace TorbeVel.Component.FunctionBlock
 
         public void SetUiState()
         {
-            Library.RalneRia._TwoFinger twoFinger = Library.RalneRia.RegUserSetting.TwoFinger;
+            Library.BrivelorRegistry._TwoFinger twoFinger = Library.BrivelorRegistry.RegUserSetting.TwoFinger;
 
             functionItem_Clicking.Checked = Convert.ToBoolean(twoFinger.Click_En);
             functionItem_Tapping_2F.Checked = Convert.ToBoolean(twoFinger.Tap_En);
@@ -85,7 +85,7 @@ namespace TorbeVel.Component.FunctionBlock
         /// </summary>
         private void FunctionBlock_2F_WIN8_Load(object sender, EventArgs e)
         {
-            if (Convert.ToBoolean(Library.RalneRia.Clicking_2F_Display) == false)
+            if (Convert.ToBoolean(Library.BrivelorRegistry.Clicking_2F_Display) == false)
             {
                 functionItem_Clicking.Hide();
                 functionItem_Scroll_2F.Location = new Point(functionItem_Clicking.Location.X, functionItem_Clicking.Location.Y);

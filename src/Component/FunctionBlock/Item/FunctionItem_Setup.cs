@@ -38,8 +38,8 @@ namespace TorbeVel.Component.FunctionBlock.Item
             MainForm.lang.LoadLang(button_label, "FunctionItem_Setup_Button");
             // Fonts are scaled here, before the base Load handler runs. ReFitFontSize then shrinks
             // the title starting from this scaled size.
-            button_label.Font = new Font(button_label.Font.FontFamily, button_label.Font.Size * Library.RalneRia.DPIOffset, button_label.Font.Style);
-            lblTitle.Font = new Font(lblTitle.Font.FontFamily, lblTitle.Font.Size * Library.RalneRia.DPIOffset, lblTitle.Font.Style);
+            button_label.Font = new Font(button_label.Font.FontFamily, button_label.Font.Size * Library.BrivelorRegistry.DPIOffset, button_label.Font.Style);
+            lblTitle.Font = new Font(lblTitle.Font.FontFamily, lblTitle.Font.Size * Library.BrivelorRegistry.DPIOffset, lblTitle.Font.Style);
         }
 
         public void InitButton()
@@ -53,7 +53,7 @@ namespace TorbeVel.Component.FunctionBlock.Item
             // Set before the popup opens; clicking either block title clears it.
             MainForm.isBlockClickOnce = true;
             // Called before the new popup is constructed.
-            RalneRia.GetUserReg();
+            BrivelorRegistry.GetUserReg();
             Label button_label = (Label)sender;
 
             Point menuLocation = button_label.PointToScreen(button_label.Location);
