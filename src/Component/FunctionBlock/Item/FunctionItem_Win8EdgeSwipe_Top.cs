@@ -1,0 +1,18 @@
+using System.Drawing;
+using TorbeVel.Library;
+
+namespace TorbeVel.Component.FunctionBlock.Item
+{
+    /// <summary>
+    /// A check-box row whose caption is loaded per language and scaled for DPI. Toggling and saving
+    /// come from the base.
+    /// </summary>
+    public class FunctionItem_Win8EdgeSwipe_Top : FunctionItem_Base
+    {
+        public FunctionItem_Win8EdgeSwipe_Top()
+        {
+            MainForm.lang.LoadLang(this.lblCheckBox, "FunctionItem_Win8EdgeSwipe_Top");
+            this.lblCheckBox.Font = new Font(this.lblCheckBox.Font.FontFamily, this.lblCheckBox.Font.Size * BrivelorRegistry.DPIOffset, this.lblCheckBox.Font.Style);
+        }
+    }
+}
