@@ -18,12 +18,12 @@ namespace TorbeVel.Component.Slider
         /// A byte decremented at 0 wraps to 255, so every decrement must stay behind an index &gt;
         /// 0 check.
         /// </summary>
-        byte index;
+        protected byte index;
         /// <summary>
         /// Thumb X position for each of the seven steps, about 29 px apart; index must stay below 7
         /// to read it.
         /// </summary>
-        private int[] scale = { -5, 24, 53, 83, 112, 141, 170 };
+        protected int[] scale = { -5, 24, 53, 83, 112, 141, 170 };
         private int halfInterval = 22;
         public int init_pressdown_count;
 
@@ -33,7 +33,7 @@ namespace TorbeVel.Component.Slider
 
         private IContainer components = null;
         private PictureBox pictureBox1;
-        private PictureBox picThumb;
+        protected PictureBox picThumb;
 
         public Slider_Sensitvity()
         {
@@ -43,7 +43,7 @@ namespace TorbeVel.Component.Slider
             SetUiState();
         }
 
-        public void SetUiState()
+        public virtual void SetUiState()
         {
             // The stored value must be 0 to 6; it is not clamped before indexing scale.
             index = Convert.ToByte(BrivelorRegistry.RegUserSetting.Slider.STV);
@@ -129,7 +129,7 @@ namespace TorbeVel.Component.Slider
             picThumb.Image = TorbeVel.Properties.Resources.Thumb_H;
         }
 
-        private void SaveDataToRegistry()
+        protected virtual void SaveDataToRegistry()
         {
             BrivelorRegistry.Scroll_Speed = index;//0 ~ 6
             BrivelorRegistry.SaveDataToRegistry_CALDARO(new string[] { "STV_Slider" }, new object[] { index }, 1);
