@@ -146,7 +146,7 @@ namespace TorbeVel.Library
             _RegSetting defaults = RegDefaultSetting;
             Exchange(ref defaults, UserKey, DeviceKey, Write);
             SystemParametersInfo(SPI.SPI_SETDOUBLECLICKTIME, DefaultDoubleClickTime, IntPtr.Zero, SPIF.SPIF_UPDATEINIFILE | SPIF.SPIF_SENDCHANGE);
-            Registry.SetValue(MouseKey, "DoubleClickSpeed", DefaultDoubleClickTime, RegistryValueKind.String);
+            Registry.SetValue(MouseKey, "DoubleClickSpeed", DefaultDoubleClickTime.ToString(), RegistryValueKind.String);
             SystemParametersInfo(SPI.SPI_SETMOUSESPEED, 0, new IntPtr(DefaultMouseSpeed), SPIF.SPIF_UPDATEINIFILE | SPIF.SPIF_SENDCHANGE);
             GetUserReg();
         }

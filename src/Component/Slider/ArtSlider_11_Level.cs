@@ -164,7 +164,7 @@ namespace TorbeVel.Component.Slider
             int clickSpeed = ClickSpeed_Value2Time(index);
             SetDoubleClickTime(clickSpeed);
             RegistryKey softwareKey = Registry.CurrentUser.CreateSubKey("Control Panel\\Mouse");
-            softwareKey.SetValue("DoubleClickSpeed", clickSpeed, RegistryValueKind.String);
+            softwareKey.SetValue("DoubleClickSpeed", clickSpeed.ToString(), RegistryValueKind.String);
         }
 
         /// <summary>
