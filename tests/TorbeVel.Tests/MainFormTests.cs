@@ -128,7 +128,7 @@ namespace TorbeVel.Tests
             Ui.Fresh();
             using (MainForm form = Ui.Open())
             {
-                Ui.Raise(Ui.Find(Ui.Find(form, "funcBlock_3F"), "functionItem_Swipe_3F"), "MouseEnter", EventArgs.Empty);
+                Ui.Raise(Ui.Find(form, "functionItem_Swipe_3F"), "MouseEnter", EventArgs.Empty);
                 Assert.Equal("playing", Ui.Video("Swipe_3F_LR_PageupDown.avi"));
 
                 Message done = Message.Create(form.Handle, 0x3B9, new IntPtr(1), IntPtr.Zero);
