@@ -188,7 +188,7 @@ namespace TorbeVel.Library
         {
             for (int i = 0; i < count; i++)
             {
-                Registry.SetValue(key, names[i], Convert.ToInt32(datas[i]), RegistryValueKind.DWord);
+                Write(key, names[i], Convert.ToUInt32(datas[i]));
             }
             GetUserReg();
         }
