@@ -54,7 +54,16 @@ namespace TorbeVel.Tests
                 Registry.SetValue(Ui.MouseKey, "DoubleClickSpeed", "690");
                 slider.Message_TimerEventProcess(null, EventArgs.Empty);
                 Assert.Equal(690, ArtSlider_11_Level.GetDoubleClickTime());
-                Assert.Equal(67, Ui.Find(slider, "picThumb").Left);
+                Control thumb = Ui.Find(slider, "picThumb");
+                Assert.Equal(67, thumb.Left);
+
+                // A drag that outlasts a tick keeps its step until the release saves it.
+                Ui.Raise(thumb, "MouseDown", Ui.Mouse(0));
+                Ui.Raise(thumb, "MouseMove", Ui.Mouse(12));
+                slider.Message_TimerEventProcess(null, EventArgs.Empty);
+                Assert.Equal(90, thumb.Left);
+                Ui.Raise(thumb, "MouseUp", Ui.Mouse(12));
+                Assert.Equal(620, ArtSlider_11_Level.GetDoubleClickTime());
             }
         }
 
@@ -84,10 +93,10 @@ namespace TorbeVel.Tests
         }
 
         [Theory]
-        [InlineData(typeof(Slider_CursorSpeed), 9, 100, -5, 170)]
+        [InlineData(typeof(Slider_CursorSpeed), 10, 100, -5, 170)]
         [InlineData(typeof(Slider_Sensitvity), 22, 112, -5, 170)]
         [InlineData(typeof(Slider_PalmTrack), 22, 100, -5, 170)]
-        [InlineData(typeof(ArtSlider_11_Level), 11, 158, -2, 227)]
+        [InlineData(typeof(ArtSlider_11_Level), 12, 158, -2, 227)]
         public void Dragging_the_thumb_moves_a_step_per_half_interval_and_stops_at_the_ends(Type type, int halfInterval, int next, int first, int last)
         {
             Ui.Fresh();

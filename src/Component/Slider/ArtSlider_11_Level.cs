@@ -25,11 +25,12 @@ namespace TorbeVel.Component.Slider
         public static extern int   SetDoubleClickTime( Int32 wCount ) ;
 
         /// <summary>
-        /// Thumb X position for each of the 11 steps, roughly 23px apart. halfInterval is about
-        /// half a step, so dragging 11px moves the thumb one step.
+        /// Thumb X position for each of the 11 steps, roughly 23px apart. halfInterval is just over
+        /// half a step, so dragging 12px moves the thumb one step, and the pointer, then at most
+        /// 11px the other side of the moved thumb, does not move it back.
         /// </summary>
         private int[] scale = new int[] { -2, 21, 44, 67, 90, 113, 135, 158, 181, 204, 227 };
-        private const int halfInterval = 11;
+        private const int halfInterval = 12;
 
         private bool isDrag = false;
 
@@ -44,8 +45,9 @@ namespace TorbeVel.Component.Slider
         {            
             // Polls every 500ms so the thumb follows click-speed changes made elsewhere. The Forms
             // timer ticks on the message loop, so picThumb already exists when the first tick
-            // arrives.
-            System.Windows.Forms.Timer messageTimer = new System.Windows.Forms.Timer();
+            // arrives. It is in components, so disposing the slider stops it.
+            this.components = new System.ComponentModel.Container();
+            System.Windows.Forms.Timer messageTimer = new System.Windows.Forms.Timer(this.components);
             messageTimer.Interval = 500; 
             messageTimer.Tick += new System.EventHandler(this.Message_TimerEventProcess);
             messageTimer.Start();
@@ -60,7 +62,11 @@ namespace TorbeVel.Component.Slider
         public void Message_TimerEventProcess(Object sender, EventArgs e)
         {
             BrivelorRegistry.Period_GetClickSpeed();
-            SetUiState();
+            // A drag keeps its step until the release saves it.
+            if (this.isDrag == false)
+            {
+                SetUiState();
+            }
         }
 
 
@@ -165,6 +171,7 @@ namespace TorbeVel.Component.Slider
             SetDoubleClickTime(clickSpeed);
             RegistryKey softwareKey = Registry.CurrentUser.CreateSubKey("Control Panel\\Mouse");
             softwareKey.SetValue("DoubleClickSpeed", clickSpeed.ToString(), RegistryValueKind.String);
+            softwareKey.Close();
         }
 
         /// <summary>

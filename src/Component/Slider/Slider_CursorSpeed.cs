@@ -15,7 +15,7 @@ namespace TorbeVel.Component.Slider
         bool isDrag = false;
         int index;
         private int[] scale = { -5, 13, 30, 48, 65, 83, 100, 118, 135, 153, 170 };
-        private int halfInterval = 9;
+        private int halfInterval = 10;
         public int init_pressdown_count;
 
         private IContainer components = null;
