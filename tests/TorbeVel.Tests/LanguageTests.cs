@@ -3,6 +3,7 @@ using System.Globalization;
 using System.Linq;
 using System.Resources;
 using System.Windows.Forms;
+using TorbeVel.Component.FunctionBlock.Item;
 using TorbeVel.Language;
 using Xunit;
 
@@ -62,6 +63,10 @@ namespace TorbeVel.Tests
                     Control row = Ui.Find(form, "functionItem_Zoom");
                     Assert.True(Ui.Find(row, "picCheckBox").Left > row.Width / 2);
                     Assert.Equal(File("Hebrew").GetString("FunctionItem_Zoom"), Ui.Find(row, "lblCheckBox").Text);
+                }
+                using (FunctionItem_Button item = new FunctionItem_Button())
+                {
+                    Assert.Equal(8, Ui.Find(item, "button_label").Left);
                 }
             }
             finally

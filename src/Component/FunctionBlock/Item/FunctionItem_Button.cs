@@ -27,9 +27,10 @@ namespace TorbeVel.Component.FunctionBlock.Item
             #region Right To Left
             if (MainForm.lang.IsRightToLeft == true)
             {
-                // In right-to-left layouts the button is moved to the control's right edge.
-                // Derived classes may reposition it afterward, as FunctionItem_Setup does.
-                button_label.Left = Width;
+                // In right-to-left layouts the button is mirrored to the left side, its gap from
+                // the right edge becoming its gap from the left edge. Derived classes may
+                // reposition it afterward, as FunctionItem_Setup does.
+                button_label.Left = Width - (button_label.Left + button_label.Width);
             }
             #endregion
         }
