@@ -19,10 +19,10 @@ namespace TorbeVel.Component.FunctionBlock.Item
             if (MainForm.lang.IsRightToLeft)
             {
                 this.comb_base_label.Left = 8;
-                this.comb_base_label.Image = Resources.dropdown_H_RtoL;
+                this.comb_base_label.Image = Resources.dropdown_N_RtoL;
                 return;
             }
-            this.comb_base_label.Image = Resources.dropdown_H;
+            this.comb_base_label.Image = Resources.dropdown_N;
         }
 
         protected void btnComboBox_MouseLeave(object sender, EventArgs e)

@@ -69,7 +69,7 @@ namespace TorbeVel.Component.FunctionBlock.Item
             // Makes the next check-box release be ignored rather than toggle a row.
             MainForm.isBlockClickOnce = true;
             Label label = (Label)sender;
-            Point clientLocation = label.PointToScreen(label.Location);
+            Point clientLocation = label.Parent.PointToScreen(label.Location);
             uint defValue = Convert.ToUInt32(BrivelorRegistry.RegUserSetting.OneFinger.DnD_ComboSelect);
             this.PopupMenu = new ListPanel.PopupWindow_DnD();
             this.PopupMenu.ClickItem += new ListPanel.PopupWindow_Base.ClickItemHandler(this.PopupMenu_ClickItem);

@@ -67,9 +67,10 @@ namespace TorbeVel.Component.FunctionBlock.Item
             int num2 = 0;
             if (MainForm.isMainFormActive)
             {
-                // The first entry anywhere records its sender. func_value becomes 0 only if that
-                // entry came from the functionItem_DisableWhenUSBPlugin row. Otherwise it stays 99
-                // and this branch runs again on the next entry.
+                // The first entry anywhere records its sender; there is no earlier control to leave.
+                // func_value becomes 0 only if that entry came from the
+                // functionItem_DisableWhenUSBPlugin row. Otherwise it stays 99 and this branch runs
+                // again on the next entry.
                 if (func_value == 99)
                 {
                     tmp_obj = sender;
@@ -78,7 +79,7 @@ namespace TorbeVel.Component.FunctionBlock.Item
                     {
                         func_value = 0;
                     }
-                    this.bEnter = false;
+                    this.bEnter = true;
                 }
                 else
                 {

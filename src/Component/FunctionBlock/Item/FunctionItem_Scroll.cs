@@ -111,7 +111,7 @@ namespace TorbeVel.Component.FunctionBlock.Item
             Label temp = (Label)sender;
             // A new popup is built on every click and a fresh ClickItem handler attached to it, so
             // handlers never pile up on one window.
-            Point pos = temp.PointToScreen(temp.Location);
+            Point pos = temp.Parent.PointToScreen(temp.Location);
 
             if ((bool)BrivelorRegistry.WIN8Version)
             {

@@ -56,7 +56,7 @@ namespace TorbeVel.Component.FunctionBlock.Item
             BrivelorRegistry.GetUserReg();
             Label button_label = (Label)sender;
 
-            Point menuLocation = button_label.PointToScreen(button_label.Location);
+            Point menuLocation = button_label.Parent.PointToScreen(button_label.Location);
             PopupMenu = new TorbeVel.Component.FunctionBlock.Item.ListPanel.PopupWindow_Setup();
             // Places the popup up and left of the computed point by one button size. For example,
             // an 80x24 button at screen point (500,300) gives (420,276), plus AdjustLocation.

@@ -70,7 +70,7 @@ namespace TorbeVel.Component.FunctionBlock.Item
         {
             MainForm.isBlockClickOnce = true;
             Label temp = (Label)sender;
-            Point pos = temp.PointToScreen(temp.Location);
+            Point pos = temp.Parent.PointToScreen(temp.Location);
             this.PopupMenu = new PopupWindow_Tapping_2F();
             PopupMenu.InitUi(mode);
             PopupMenu.Location = new System.Drawing.Point(pos.X - temp.Size.Width + AdjustLocation.X, pos.Y - temp.Size.Height + AdjustLocation.Y);

@@ -171,14 +171,15 @@ namespace TorbeVel.Component.FunctionBlock.Item.ListPanel
         public static EventArgs tmp_e = null;
 
         /// <summary>
-        /// Maps the sender's parent panel name to a row 0..2. A name matching none leaves the row
-        /// at 0. When the hover moves to another row, the previous row's highlight is cleared
-        /// before the new one is drawn, so only one row shows the hover image.
+        /// Maps the sender's panel (a panel itself, or a label's parent panel) to a row 0..2. A
+        /// name matching none leaves the row at 0. When the hover moves to another row, the
+        /// previous row's highlight is cleared before the new one is drawn, so only one row shows
+        /// the hover image.
         /// </summary>
         private void panelFirst_MouseEnter(object sender, EventArgs e)
         {
             Control tmp = (Control)sender;
-            string tmp_parent = tmp.Parent.Name;
+            string tmp_parent = (tmp is Panel) ? tmp.Name : tmp.Parent.Name;
             string tmp_name = tmp.Name;
 
             bEnter = true;
@@ -415,6 +416,10 @@ namespace TorbeVel.Component.FunctionBlock.Item.ListPanel
             if (disposing && (components != null))
             {
                 components.Dispose();
+            }
+            if (disposing && (this.bg != null))
+            {
+                this.bg.Dispose();
             }
             base.Dispose(disposing);
         }
