@@ -39,7 +39,7 @@ namespace TorbeVel.Component.Slider
         /// <summary>
         /// Static, so it is shared by every slider instance.
         /// </summary>
-        public static int init_pressdown_count = 0;
+        public static int init_pressdown_x = 0;
 
         public ArtSlider_11_Level()
         {            
@@ -103,7 +103,7 @@ namespace TorbeVel.Component.Slider
         {
             // The X position is in thumb coordinates. Because the thumb moves after each step, the
             // offset is measured against the thumb's new position.
-            init_pressdown_count = e.Location.X;
+            init_pressdown_x = e.Location.X;
             this.isDrag = true;
             this.picThumb.Image = global::TorbeVel.Properties.Resources.Thumb_P;
         }
@@ -122,9 +122,9 @@ namespace TorbeVel.Component.Slider
             {
                 //===========================================================================
                 // Drag to right
-                if (init_pressdown_count < pos.X)
+                if (init_pressdown_x < pos.X)
                 {
-                    offset = pos.X - init_pressdown_count;
+                    offset = pos.X - init_pressdown_x;
                     if (index < 10 && offset >= halfInterval)
                     {
                         this.picThumb.Visible = false;
@@ -135,9 +135,9 @@ namespace TorbeVel.Component.Slider
 
                 //===========================================================================
                 // Drag to left
-                else if (init_pressdown_count > pos.X)
+                else if (init_pressdown_x > pos.X)
                 {
-                    offset = init_pressdown_count - pos.X;
+                    offset = init_pressdown_x - pos.X;
                     if (index > 0 && offset >= halfInterval)
                     {
                         this.picThumb.Visible = false;                        
@@ -150,7 +150,7 @@ namespace TorbeVel.Component.Slider
 
         private void picThumb_MouseUp(object sender, MouseEventArgs e)
         {
-            init_pressdown_count = 0;
+            init_pressdown_x = 0;
             this.isDrag = false;
             this.picThumb.Image = global::TorbeVel.Properties.Resources.Thumb_N;
 

@@ -16,7 +16,7 @@ namespace TorbeVel.Component.Slider
         int index;
         private int[] scale = { -5, 13, 30, 48, 65, 83, 100, 118, 135, 153, 170 };
         private int halfInterval = 10;
-        public int init_pressdown_count;
+        public int init_pressdown_x;
 
         private IContainer components = null;
         private PictureBox pictureBox1;
@@ -56,7 +56,7 @@ namespace TorbeVel.Component.Slider
 
         private void picThumb_MouseDown(object sender, MouseEventArgs e)
         {
-            init_pressdown_count = e.Location.X;
+            init_pressdown_x = e.Location.X;
             isDrag = true;
             picThumb.Image = TorbeVel.Properties.Resources.Thumb_P;
             MainForm.isBlockClickOnce = false;
@@ -66,16 +66,16 @@ namespace TorbeVel.Component.Slider
         {
             if (isDrag == true)
             {
-                if (init_pressdown_count < e.X)
+                if (init_pressdown_x < e.X)
                 {
-                    if (index < 10 && e.X - init_pressdown_count >= halfInterval)
+                    if (index < 10 && e.X - init_pressdown_x >= halfInterval)
                     {
                         picThumb.Location = new Point(scale[++index], 0);
                     }
                 }
                 else
                 {
-                    if (index > 0 && init_pressdown_count - e.X >= halfInterval)
+                    if (index > 0 && init_pressdown_x - e.X >= halfInterval)
                     {
                         picThumb.Location = new Point(scale[--index], 0);
                     }
@@ -85,7 +85,7 @@ namespace TorbeVel.Component.Slider
 
         private void picThumb_MouseUp(object sender, MouseEventArgs e)
         {
-            init_pressdown_count = 0;
+            init_pressdown_x = 0;
             isDrag = false;
             picThumb.Image = TorbeVel.Properties.Resources.Thumb_N;
             // Drag steps are applied only here on release.

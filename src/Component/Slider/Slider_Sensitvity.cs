@@ -25,7 +25,7 @@ namespace TorbeVel.Component.Slider
         /// </summary>
         protected int[] scale = { -5, 24, 53, 83, 112, 141, 170 };
         private int halfInterval = 22;
-        public int init_pressdown_count;
+        public int init_pressdown_x;
 
         public Graphics graphics;
         public float dpiX = 96;
@@ -68,26 +68,25 @@ namespace TorbeVel.Component.Slider
             MainForm.isBlockClickOnce = false;            
         }
        
-        private void pictureBox2_MouseDown(object sender, MouseEventArgs e)
+        private void picThumb_MouseDown(object sender, MouseEventArgs e)
         {
-            Point ptn = e.Location;
-            init_pressdown_count = ptn.X;
+            init_pressdown_x = e.Location.X;
             isDrag = true;
             picThumb.Image = TorbeVel.Properties.Resources.Thumb_P;
             MainForm.isBlockClickOnce = false;
         }
 
 
-        private void pictureBox2_MouseMove(object sender, MouseEventArgs e)
+        private void picThumb_MouseMove(object sender, MouseEventArgs e)
         {
             Point ptn = e.Location;
             int abs_width = 0;
             if (isDrag == true)
             {
 
-                if (init_pressdown_count < ptn.X)
+                if (init_pressdown_x < ptn.X)
                 {
-                    abs_width = ptn.X - init_pressdown_count;
+                    abs_width = ptn.X - init_pressdown_x;
                     if (index < 6 && abs_width >= halfInterval)
                     {
                         picThumb.Image = null;
@@ -99,7 +98,7 @@ namespace TorbeVel.Component.Slider
                 }
                 else
                 {
-                    abs_width = init_pressdown_count - ptn.X;
+                    abs_width = init_pressdown_x - ptn.X;
                     if (index > 0 && abs_width >= halfInterval)
                     {
                         picThumb.Image = null;
@@ -110,21 +109,21 @@ namespace TorbeVel.Component.Slider
             }
         }
 
-        private void pictureBox2_MouseUp(object sender, MouseEventArgs e)
+        private void picThumb_MouseUp(object sender, MouseEventArgs e)
         {
-            init_pressdown_count = 0;
+            init_pressdown_x = 0;
             isDrag = false;
             picThumb.Image = TorbeVel.Properties.Resources.Thumb_N;
             // Drag steps are stored only here on release.
             SaveDataToRegistry();
         }
 
-        private void pictureBox2_MouseLeave(object sender, EventArgs e)
+        private void picThumb_MouseLeave(object sender, EventArgs e)
         {
             picThumb.Image = TorbeVel.Properties.Resources.Thumb_N;
         }
 
-        private void pictureBox2_MouseEnter(object sender, EventArgs e)
+        private void picThumb_MouseEnter(object sender, EventArgs e)
         {
             picThumb.Image = TorbeVel.Properties.Resources.Thumb_H;
         }
@@ -163,11 +162,11 @@ namespace TorbeVel.Component.Slider
             this.picThumb.Size = new Size(25, 31);
             this.picThumb.TabIndex = 1;
             this.picThumb.TabStop = false;
-            this.picThumb.MouseDown += new MouseEventHandler(this.pictureBox2_MouseDown);
-            this.picThumb.MouseEnter += new EventHandler(this.pictureBox2_MouseEnter);
-            this.picThumb.MouseLeave += new EventHandler(this.pictureBox2_MouseLeave);
-            this.picThumb.MouseMove += new MouseEventHandler(this.pictureBox2_MouseMove);
-            this.picThumb.MouseUp += new MouseEventHandler(this.pictureBox2_MouseUp);
+            this.picThumb.MouseDown += new MouseEventHandler(this.picThumb_MouseDown);
+            this.picThumb.MouseEnter += new EventHandler(this.picThumb_MouseEnter);
+            this.picThumb.MouseLeave += new EventHandler(this.picThumb_MouseLeave);
+            this.picThumb.MouseMove += new MouseEventHandler(this.picThumb_MouseMove);
+            this.picThumb.MouseUp += new MouseEventHandler(this.picThumb_MouseUp);
             // 
             // pictureBox1
             // 
