@@ -29,10 +29,10 @@ namespace TorbeVel.Component.FunctionBlock
         {
             // Reloads the checkboxes from the saved one-finger settings; for a numeric flag,
             // Convert.ToBoolean makes any nonzero value checked.
-            BrivelorRegistry._OneFinger F = BrivelorRegistry.RegUserSetting.OneFinger;
+            BrivelorRegistry._OneFinger oneFinger = BrivelorRegistry.RegUserSetting.OneFinger;
 
-            this.functionItem_Tapping_1F.Checked = Convert.ToBoolean(F.Tap_En);
-            this.functionItem_DnD.Checked = Convert.ToBoolean(F.DnD_En);
+            this.functionItem_Tapping_1F.Checked = Convert.ToBoolean(oneFinger.Tap_En);
+            this.functionItem_DnD.Checked = Convert.ToBoolean(oneFinger.DnD_En);
             // The drag item's combo box is initialized only after its checked state is set.
             this.functionItem_DnD.InitComboBox();
         }

@@ -20,17 +20,17 @@ namespace TorbeVel.Component.FunctionBlock
 
         public void SetUiState()
         {
-            BrivelorRegistry._TwoFinger F = BrivelorRegistry.RegUserSetting.TwoFinger;
+            BrivelorRegistry._TwoFinger twoFinger = BrivelorRegistry.RegUserSetting.TwoFinger;
 
             // Only the tapping and scroll items get InitComboBox, each right after its checked
             // state is set.
-            this.functionItem_Tapping_2F.Checked = Convert.ToBoolean(F.Tap_En);
+            this.functionItem_Tapping_2F.Checked = Convert.ToBoolean(twoFinger.Tap_En);
             this.functionItem_Tapping_2F.InitComboBox();
-            this.functionItem_Scroll_2F.Checked = Convert.ToBoolean(F.Scroll_En);
+            this.functionItem_Scroll_2F.Checked = Convert.ToBoolean(twoFinger.Scroll_En);
             this.functionItem_Scroll_2F.InitComboBox();
-            this.functionItem_Zoom.Checked = Convert.ToBoolean(F.Zoom_En);
+            this.functionItem_Zoom.Checked = Convert.ToBoolean(twoFinger.Zoom_En);
             // Rotation reads the Rotaion_En field, spelled that way in the settings.
-            this.functionItem_Rotation.Checked = Convert.ToBoolean(F.Rotaion_En);
+            this.functionItem_Rotation.Checked = Convert.ToBoolean(twoFinger.Rotaion_En);
         }
 
         private void lblTitle_2F_MouseClick(object sender, MouseEventArgs e)

@@ -22,9 +22,9 @@ namespace TorbeVel.Component.FunctionBlock
         {
             // Only the swipe option is shown in this block; a nonzero saved Swipe_En makes it
             // checked.
-            BrivelorRegistry._ThreeFinger F = BrivelorRegistry.RegUserSetting.ThreeFinger;
+            BrivelorRegistry._ThreeFinger threeFinger = BrivelorRegistry.RegUserSetting.ThreeFinger;
 
-            this.functionItem_Swipe_3F.Checked = Convert.ToBoolean(F.Swipe_En);
+            this.functionItem_Swipe_3F.Checked = Convert.ToBoolean(threeFinger.Swipe_En);
         }
 
         private void lblTitle_3F_MouseClick(object sender, MouseEventArgs e)

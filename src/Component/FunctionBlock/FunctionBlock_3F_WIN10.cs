@@ -28,10 +28,10 @@ namespace TorbeVel.Component.FunctionBlock
         public void SetUiState()
         {
             // Unlike FunctionBlock_3F, this block also loads Tap_En into the tapping item.
-            BrivelorRegistry._ThreeFinger F = BrivelorRegistry.RegUserSetting.ThreeFinger;
+            BrivelorRegistry._ThreeFinger threeFinger = BrivelorRegistry.RegUserSetting.ThreeFinger;
 
-            this.functionItem_Swipe_3F.Checked = Convert.ToBoolean(F.Swipe_En);
-            this.functionItem_Tapping_3F.Checked = Convert.ToBoolean(F.Tap_En);
+            this.functionItem_Swipe_3F.Checked = Convert.ToBoolean(threeFinger.Swipe_En);
+            this.functionItem_Tapping_3F.Checked = Convert.ToBoolean(threeFinger.Tap_En);
         }
 
         private void lblTitle_3F_MouseClick(object sender, MouseEventArgs e)

@@ -22,9 +22,9 @@ namespace TorbeVel.Component.FunctionBlock
         {
             // Only the swipe option is shown in this block; a nonzero saved Swipe_En makes it
             // checked.
-            BrivelorRegistry._FourFinger F = BrivelorRegistry.RegUserSetting.FourFinger;
+            BrivelorRegistry._FourFinger fourFinger = BrivelorRegistry.RegUserSetting.FourFinger;
 
-            this.functionItem_Swipe_4F.Checked = Convert.ToBoolean(F.Swipe_En);
+            this.functionItem_Swipe_4F.Checked = Convert.ToBoolean(fourFinger.Swipe_En);
         }
 
         private void lblTitle_4F_MouseClick(object sender, MouseEventArgs e)

@@ -27,10 +27,10 @@ namespace TorbeVel.Component.FunctionBlock
         public void SetUiState()
         {
             // Unlike FunctionBlock_4F, this block also loads Tap_En into the tapping item.
-            BrivelorRegistry._FourFinger F = BrivelorRegistry.RegUserSetting.FourFinger;
+            BrivelorRegistry._FourFinger fourFinger = BrivelorRegistry.RegUserSetting.FourFinger;
 
-            this.functionItem_Swipe_4F.Checked = Convert.ToBoolean(F.Swipe_En);
-            this.functionItem_Tapping_4F.Checked = Convert.ToBoolean(F.Tap_En);
+            this.functionItem_Swipe_4F.Checked = Convert.ToBoolean(fourFinger.Swipe_En);
+            this.functionItem_Tapping_4F.Checked = Convert.ToBoolean(fourFinger.Tap_En);
         }
 
         private void lblTitle_4F_MouseClick(object sender, MouseEventArgs e)

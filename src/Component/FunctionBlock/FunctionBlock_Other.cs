@@ -33,14 +33,9 @@ namespace TorbeVel.Component.FunctionBlock
         {
             BrivelorRegistry._OtherSet tempOtherSetStructure = BrivelorRegistry.RegUserSetting.OtherSet;
 
-            uint tmp = 0;
-            bool tempState = false;
-
             //=============================================
             // 7.DisableTPWhenMousePlugIn_En
-            tmp = (uint)tempOtherSetStructure.DisableTPWhenMousePlugIn_En;
-            tempState = Convert.ToBoolean(tmp);
-            this.functionItem_DisableWhenUSBPlugin.SetCheckBox(tempState);
+            this.functionItem_DisableWhenUSBPlugin.SetCheckBox(Convert.ToBoolean(tempOtherSetStructure.DisableTPWhenMousePlugIn_En));
             //=============================================
         }
     }
