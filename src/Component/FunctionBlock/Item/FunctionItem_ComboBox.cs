@@ -86,7 +86,7 @@ namespace TorbeVel.Component.FunctionBlock.Item
                 {
                     // Right to left, the text plus right padding plus the drop-down's width must
                     // fit in Width minus the drop-down's Left.
-                    if (sizeF.Width + (float)(this.lblCheckBox.Padding.Right + this.comb_base_label.Width) <= (float)(this.Width - this.comb_base_label.Left))
+                    if (sizeF.Width + (this.lblCheckBox.Padding.Right + this.comb_base_label.Width) <= this.Width - this.comb_base_label.Left)
                     {
                         break;
                     }
@@ -94,7 +94,7 @@ namespace TorbeVel.Component.FunctionBlock.Item
                 }
                 else
                 {
-                    if (sizeF.Width + (float)this.lblCheckBox.Padding.Left <= (float)this.comb_base_label.Left)
+                    if (sizeF.Width + this.lblCheckBox.Padding.Left <= this.comb_base_label.Left)
                     {
                         break;
                     }

@@ -30,11 +30,11 @@ namespace TorbeVel.Component.FunctionBlock.Item
         private void PopupMenu_ClickItem(string Title, uint Value)
         {
             this.comb_base_label.Text = PopupMenu.ReturnText;
-            uint num = mode;
+            uint tempMode = mode;
             this.mode = this.PopupMenu.CurrentIndex;
             // The event fires only when the index changes, but the setting is written on every
             // pick.
-            if (num != this.mode)
+            if (tempMode != this.mode)
             {
                 uiEvent.OnFunctionItemEvent(this.Name, this.TitleText, this.mode);
             }
@@ -52,9 +52,9 @@ namespace TorbeVel.Component.FunctionBlock.Item
         public void InitComboBox()
         {
             this.PopupMenu = new ListPanel.PopupWindow_DnD();
-            uint num = Convert.ToUInt32(BrivelorRegistry.RegUserSetting.OneFinger.DnD_ComboSelect);
-            this.PopupMenu.InitUi(num);
-            this.mode = this.PopupMenu.GetCurrentIndex(num);
+            uint defValue = BrivelorRegistry.RegUserSetting.OneFinger.DnD_ComboSelect;
+            this.PopupMenu.InitUi(defValue);
+            this.mode = this.PopupMenu.GetCurrentIndex(defValue);
             this.comb_base_label.Text = this.PopupMenu.ReturnText;
             this.PopupMenu.Close();
             if (MainForm.lang.IsRightToLeft)
@@ -70,7 +70,7 @@ namespace TorbeVel.Component.FunctionBlock.Item
             MainForm.isBlockClickOnce = true;
             Label label = (Label)sender;
             Point clientLocation = label.Parent.PointToScreen(label.Location);
-            uint defValue = Convert.ToUInt32(BrivelorRegistry.RegUserSetting.OneFinger.DnD_ComboSelect);
+            uint defValue = BrivelorRegistry.RegUserSetting.OneFinger.DnD_ComboSelect;
             this.PopupMenu = new ListPanel.PopupWindow_DnD();
             this.PopupMenu.ClickItem += new ListPanel.PopupWindow_Base.ClickItemHandler(this.PopupMenu_ClickItem);
             this.PopupMenu.InitUi(defValue);

@@ -27,7 +27,7 @@ namespace TorbeVel.Component.FunctionBlock.Item
         {
             get
             {
-                return this.lblCheckBox.Name.ToString();
+                return this.lblCheckBox.Name;
             }
         }
         public string ObjectDescription
@@ -64,7 +64,7 @@ namespace TorbeVel.Component.FunctionBlock.Item
             string parent_name = control.Parent.Name;
             string name = control.Name;
             this.bEnter = true;
-            int num2 = 0;
+            int now_func_value = 0;
             if (MainForm.isMainFormActive)
             {
                 // The first entry anywhere records its sender; there is no earlier control to leave.
@@ -85,10 +85,11 @@ namespace TorbeVel.Component.FunctionBlock.Item
                 {
                     if (parent_name == "functionItem_DisableWhenUSBPlugin")
                     {
-                        num2 = 0;
+                        now_func_value = 0;
                     }
-                    // num2 is 0 on every path, so bEnter is true exactly when func_value is 0.
-                    if (num2 == func_value)
+                    // now_func_value is 0 on every path, so bEnter is true exactly when func_value
+                    // is 0.
+                    if (now_func_value == func_value)
                     {
                         this.bEnter = true;
                     }
@@ -182,7 +183,6 @@ namespace TorbeVel.Component.FunctionBlock.Item
             }
             // Saved under the row's Name and never inverted, unlike Reverse in FunctionItem_Base.
             BrivelorRegistry.UpdateCheckBoxRegistry(this.Name, this.bChecked);
-            return;
         }
         
         protected void FunctionItem_Normal_Base_MouseLeave(object sender, EventArgs e)

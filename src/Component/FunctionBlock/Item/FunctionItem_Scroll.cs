@@ -62,10 +62,10 @@ namespace TorbeVel.Component.FunctionBlock.Item
         /// </summary>
         public void InitComboBox()
         {
-            if ((bool)BrivelorRegistry.WIN8Version)
+            if (BrivelorRegistry.WIN8Version)
             {
                 PopupMenuWIN8 = new PopupWindow_Scroll_NoAuto();
-                this.mode = Convert.ToUInt32(BrivelorRegistry.RegUserSetting.TwoFinger.Scroll_ComboSelect);
+                this.mode = BrivelorRegistry.RegUserSetting.TwoFinger.Scroll_ComboSelect;
                 PopupMenuWIN8.InitUi(mode);
                 comb_base_label.Text = PopupMenuWIN8.ReturnText;
                 if (MainForm.lang.IsRightToLeft)
@@ -83,11 +83,11 @@ namespace TorbeVel.Component.FunctionBlock.Item
                 // instance silently switches which registry values it reads and writes.
                 if (this.Name == "functionItem_Scroll_1F")
                 {
-                    this.mode = Convert.ToUInt32(BrivelorRegistry.RegUserSetting.OneFinger.Scroll_ComboSelect);
+                    this.mode = BrivelorRegistry.RegUserSetting.OneFinger.Scroll_ComboSelect;
                 }
                 else
                 {
-                    this.mode = Convert.ToUInt32(BrivelorRegistry.RegUserSetting.TwoFinger.Scroll_ComboSelect);
+                    this.mode = BrivelorRegistry.RegUserSetting.TwoFinger.Scroll_ComboSelect;
                 }
                 PopupMenu.InitUi(mode);
                 comb_base_label.Text = PopupMenu.ReturnText;
@@ -113,7 +113,7 @@ namespace TorbeVel.Component.FunctionBlock.Item
             // handlers never pile up on one window.
             Point pos = temp.Parent.PointToScreen(temp.Location);
 
-            if ((bool)BrivelorRegistry.WIN8Version)
+            if (BrivelorRegistry.WIN8Version)
             {
                 PopupMenuWIN8 = new PopupWindow_Scroll_NoAuto();
                 PopupMenuWIN8.InitUi(mode);
@@ -129,11 +129,11 @@ namespace TorbeVel.Component.FunctionBlock.Item
                 PopupMenu = new PopupWindow_Scroll_NoAuto();
                 if (this.Name == "functionItem_Scroll_1F")
                 {
-                    this.mode = Convert.ToUInt32(BrivelorRegistry.RegUserSetting.OneFinger.Scroll_ComboSelect);
+                    this.mode = BrivelorRegistry.RegUserSetting.OneFinger.Scroll_ComboSelect;
                 }
                 else
                 {
-                    this.mode = Convert.ToUInt32(BrivelorRegistry.RegUserSetting.TwoFinger.Scroll_ComboSelect);
+                    this.mode = BrivelorRegistry.RegUserSetting.TwoFinger.Scroll_ComboSelect;
                 }
                 PopupMenu.InitUi(mode);
                 PopupMenu.Location = new System.Drawing.Point(pos.X - temp.Size.Width + AdjustLocation.X, pos.Y - temp.Size.Height -

@@ -51,7 +51,7 @@ namespace TorbeVel.Component.FunctionBlock.Item
         public void InitComboBox()
         {
             this.PopupMenu = new PopupWindow_Tapping_2F();
-            this.mode = Convert.ToUInt32(BrivelorRegistry.RegUserSetting.TwoFinger.Tap_ComboSelect);
+            this.mode = BrivelorRegistry.RegUserSetting.TwoFinger.Tap_ComboSelect;
             PopupMenu.InitUi(mode);
             comb_base_label.Text = PopupMenu.ReturnText;
             if (MainForm.lang.IsRightToLeft)

@@ -19,36 +19,37 @@ namespace TorbeVel.Component.FunctionBlock.Item.ListPanel
         private bool bEnter = false;
 
         private Image bg;
-        ClickItemHandler h;
+        ClickItemHandler clickItemHandler;
         public bool IsTwoRow { get; set; }
 
         /// <summary>
-        /// Lock-free add and remove. If another thread changes h between the read and the swap,
-        /// CompareExchange returns the new value and the loop retries, so no subscription is lost.
+        /// Lock-free add and remove. If another thread changes clickItemHandler between the read and
+        /// the swap, CompareExchange returns the new value and the loop retries, so no subscription
+        /// is lost.
         /// </summary>
         public event ClickItemHandler ClickItem 
         {
             add 
             {
-                ClickItemHandler tmp = h;
+                ClickItemHandler tmp = clickItemHandler;
                 ClickItemHandler comparand;
                 do
                 {
                     comparand = tmp;
                     ClickItemHandler value2 = (ClickItemHandler) Delegate.Combine(comparand, value);
-                    tmp = Interlocked.CompareExchange<ClickItemHandler>(ref h, value2, comparand);
+                    tmp = Interlocked.CompareExchange<ClickItemHandler>(ref clickItemHandler, value2, comparand);
                 }
                 while (tmp != comparand);
             }
             remove 
             {
-                ClickItemHandler tmp = h;
+                ClickItemHandler tmp = clickItemHandler;
                 ClickItemHandler comparand;
                 do
                 {
                     comparand = tmp;
                     ClickItemHandler value2 = (ClickItemHandler) Delegate.Remove(comparand, value);
-                    tmp = Interlocked.CompareExchange<ClickItemHandler>(ref h, value2, comparand);
+                    tmp = Interlocked.CompareExchange<ClickItemHandler>(ref clickItemHandler, value2, comparand);
                 }
                 while (tmp != comparand);
             }
@@ -155,9 +156,9 @@ namespace TorbeVel.Component.FunctionBlock.Item.ListPanel
             this.picFirst.Visible = this.bCheckFirst;
             this.picSecond.Visible = this.bCheckSecond;
             this.picThird.Visible = this.bCheckThird;
-            if (this.h != null)
+            if (this.clickItemHandler != null)
             {
-                this.h(this.returnText, index);
+                this.clickItemHandler(this.returnText, index);
             }
         }
         #region simulate touchpad bar pressed

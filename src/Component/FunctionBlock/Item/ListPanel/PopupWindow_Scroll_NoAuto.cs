@@ -39,12 +39,12 @@ namespace TorbeVel.Component.FunctionBlock.Item.ListPanel
             switch (selectedItem)
             {
                 //===========================================================================
-                case 1:
+                case NoneScroll:
                     base.InitUi(NoneScroll);
                     break;
 
                 //===========================================================================
-                case 2:
+                case InertialScroll:
                     base.InitUi(InertialScroll);
                     break;
                 //===========================================================================
@@ -65,11 +65,11 @@ namespace TorbeVel.Component.FunctionBlock.Item.ListPanel
             {
                 //===========================================================================
                 case ( NoneScroll ):
-                    return 1;
+                    return NoneScroll;
 
                 //===========================================================================
                 case ( InertialScroll ):
-                    return 2;
+                    return InertialScroll;
 
                 //===========================================================================
                 default:

@@ -122,7 +122,6 @@ namespace TorbeVel.Component.FunctionBlock.Item.ListPanel
                 // In right-to-left mode the background image is drawn again after the base
                 // painting, into a fixed 423×150 rectangle at the origin. Each read of the resource
                 // is a new bitmap, so it is disposed after drawing.
-                using (ImageAttributes imageAttr = new ImageAttributes())
                 using (Image bg = global::TorbeVel.Properties.Resources.bg_pop_up_btn)
                 {
                     Rectangle r = new Rectangle(0, 0, 423, 150);
