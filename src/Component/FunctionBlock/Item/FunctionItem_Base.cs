@@ -110,11 +110,11 @@ namespace TorbeVel.Component.FunctionBlock.Item
             if (this.Name == "functionItem_Scroll_2F")
             {
                 MainForm form = (MainForm)this.Parent.Parent;
-                FunctionBlock_2F_WIN8 funcBlock_2F_WIN = form.funcBlock_2F_WIN8;
-                funcBlock_2F_WIN.functionItem_Reverse.Enabled = this.Checked;
+                FunctionBlock_2F_WIN8 funcBlock_2F_WIN8 = form.funcBlock_2F_WIN8;
+                funcBlock_2F_WIN8.functionItem_Reverse.Enabled = this.Checked;
                 if (!this.Checked)
                 {
-                    funcBlock_2F_WIN.functionItem_Reverse.Checked = false;
+                    funcBlock_2F_WIN8.functionItem_Reverse.Checked = false;
                     BrivelorRegistry.UpdateCheckBoxRegistry("functionItem_Reverse", true);
                 }
             }
